@@ -99,12 +99,12 @@ namespace Mitavo
 
     private void p14_button_clear_folder_hist_Click(object sender, EventArgs e)
     {
-      Settings.ClearRecentDir(clear_FilesAndFolders:false, confirmation:true);
+      if (CustomMessageBox.Show("clear_folder_history", "confirmation", MessageBoxButtons.YesNo) == DialogResult.Yes) Settings.ClearRecentDir(false, true);
     }
 
     private void p14_button_clear_all_hist_Click(object sender, EventArgs e)
     {
-      Settings.ClearRecentDir(clear_FilesAndFolders: true, confirmation:true);
+      if (CustomMessageBox.Show("clear_all_history", "confirmation", MessageBoxButtons.YesNo) == DialogResult.Yes) Settings.ClearRecentDir(true, true);
     }
 
     #endregion LEFT COLUMN STUFF
