@@ -109,6 +109,12 @@ namespace Mitavo
 
                 this.Controls.Add(page_panel);
 
+                // Mono lays a scrolling panel out as one row; laying it out without scrolling
+                // first wraps it at its width, as on Windows.
+                page_panel.AutoScroll = false;
+                page_panel.PerformLayout();
+                page_panel.AutoScroll = true;
+
             }
         }
 

@@ -495,7 +495,6 @@ namespace Mitavo
 			dataGridViewCellStyle1.SelectionBackColor = System.Drawing.Color.FromArgb(((Int32)(((Byte)(202)))), ((Int32)(((Byte)(122)))), ((Int32)(((Byte)(156)))));
 			dataGridViewCellStyle1.SelectionForeColor = System.Drawing.Color.White;
 			this.p12_sub4_table.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle1;
-			this.p12_sub4_table.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
 			this.p12_sub4_table.AutoSizeRowsMode = System.Windows.Forms.DataGridViewAutoSizeRowsMode.AllCells;
 			this.p12_sub4_table.BackgroundColor = System.Drawing.Color.FromArgb(((Int32)(((Byte)(224)))), ((Int32)(((Byte)(224)))), ((Int32)(((Byte)(224)))));
 			this.p12_sub4_table.BorderStyle = System.Windows.Forms.BorderStyle.None;
@@ -519,6 +518,7 @@ namespace Mitavo
             this.ChangePanel,
             this.dataGridViewTextBoxColumn6,
             this.dataGridViewTextBoxColumn5});
+			this.p12_sub4_table.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
 			this.p12_sub4_table.Cursor = System.Windows.Forms.Cursors.Default;
 			dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
 			dataGridViewCellStyle3.BackColor = System.Drawing.SystemColors.Window;

@@ -343,7 +343,6 @@ namespace Mitavo
             dataGridViewCellStyle1.SelectionBackColor = System.Drawing.Color.FromArgb(202, 122, 156);
             dataGridViewCellStyle1.SelectionForeColor = System.Drawing.Color.White;
             this.p16_sub3_table.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle1;
-            this.p16_sub3_table.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
             this.p16_sub3_table.AutoSizeRowsMode = System.Windows.Forms.DataGridViewAutoSizeRowsMode.AllCells;
             this.p16_sub3_table.BackgroundColor = System.Drawing.Color.FromArgb(224, 224, 224);
             this.p16_sub3_table.BorderStyle = System.Windows.Forms.BorderStyle.None;
@@ -367,6 +366,7 @@ namespace Mitavo
             this.ChangePanel,
             this.dataGridViewTextBoxColumn11,
             this.dataGridViewTextBoxColumn12});
+            this.p16_sub3_table.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
             this.p16_sub3_table.Cursor = System.Windows.Forms.Cursors.Default;
             dataGridViewCellStyle12.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle12.BackColor = System.Drawing.SystemColors.Window;

@@ -359,7 +359,6 @@ namespace Mitavo
 			dataGridViewCellStyle1.SelectionBackColor = System.Drawing.Color.FromArgb(202, 122, 156);
 			dataGridViewCellStyle1.SelectionForeColor = System.Drawing.Color.White;
 			this.p18_sub1_table.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle1;
-			this.p18_sub1_table.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
 			this.p18_sub1_table.AutoSizeRowsMode = System.Windows.Forms.DataGridViewAutoSizeRowsMode.AllCells;
 			this.p18_sub1_table.BackgroundColor = System.Drawing.Color.FromArgb(224,224,224);
 			this.p18_sub1_table.BorderStyle = System.Windows.Forms.BorderStyle.None;
@@ -377,6 +376,7 @@ namespace Mitavo
             this.Column3,
             this.Column4,
             this.Column5});
+			this.p18_sub1_table.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
 			this.p18_sub1_table.Cursor = System.Windows.Forms.Cursors.Default;
 			dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
 			dataGridViewCellStyle3.BackColor = System.Drawing.SystemColors.Window;
@@ -776,7 +776,6 @@ namespace Mitavo
 			dataGridViewCellStyle8.SelectionBackColor = System.Drawing.Color.FromArgb(202, 122, 156);
 			dataGridViewCellStyle8.SelectionForeColor = System.Drawing.Color.White;
 			this.p18_sub2_table.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle8;
-			this.p18_sub2_table.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
 			this.p18_sub2_table.AutoSizeRowsMode = System.Windows.Forms.DataGridViewAutoSizeRowsMode.AllCells;
 			this.p18_sub2_table.BackgroundColor = System.Drawing.Color.FromArgb(224,224,224);
 			this.p18_sub2_table.BorderStyle = System.Windows.Forms.BorderStyle.None;
@@ -797,6 +796,7 @@ namespace Mitavo
             this.ChangePanel,
             this.dataGridViewTextBoxColumn6,
             this.dataGridViewTextBoxColumn5});
+			this.p18_sub2_table.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
 			this.p18_sub2_table.Cursor = System.Windows.Forms.Cursors.Default;
 			dataGridViewCellStyle10.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
 			dataGridViewCellStyle10.BackColor = System.Drawing.SystemColors.Window;

@@ -407,7 +407,6 @@ namespace Mitavo {
 			sub2AlternatingRowsStyle.SelectionBackColor = Color.FromArgb(202, 122, 156);
 			sub2AlternatingRowsStyle.SelectionForeColor = Color.White;
 			p3_sub2_table.AlternatingRowsDefaultCellStyle = sub2AlternatingRowsStyle;
-			p3_sub2_table.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells;
 			p3_sub2_table.AutoSizeRowsMode = DataGridViewAutoSizeRowsMode.AllCells;
 			p3_sub2_table.BackgroundColor = Color.FromArgb(224, 224, 224);
 			p3_sub2_table.BorderStyle = BorderStyle.None;
@@ -422,6 +421,7 @@ namespace Mitavo {
 			p3_sub2_table.ColumnHeadersDefaultCellStyle = sub2ColumnHeadersStyle;
 			p3_sub2_table.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
 			p3_sub2_table.Columns.AddRange(new DataGridViewColumn[] { dataGridViewImageColumn1, dataGridViewTextBoxColumn4, dataGridViewTextBoxColumn5, dataGridViewTextBoxColumn7 });
+			p3_sub2_table.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells;
 			p3_sub2_table.Cursor = Cursors.Default;
 			sub2DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
 			sub2DefaultCellStyle.BackColor = SystemColors.Window;
@@ -539,7 +539,6 @@ namespace Mitavo {
 			sub3AlternatingRowsStyle.SelectionBackColor = Color.FromArgb(202, 122, 156);
 			sub3AlternatingRowsStyle.SelectionForeColor = Color.White;
 			p3_sub3_table.AlternatingRowsDefaultCellStyle = sub3AlternatingRowsStyle;
-			p3_sub3_table.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells;
 			p3_sub3_table.AutoSizeRowsMode = DataGridViewAutoSizeRowsMode.AllCells;
 			p3_sub3_table.BackgroundColor = Color.FromArgb(224, 224, 224);
 			p3_sub3_table.BorderStyle = BorderStyle.None;
@@ -554,6 +553,7 @@ namespace Mitavo {
 			p3_sub3_table.ColumnHeadersDefaultCellStyle = sub3ColumnHeadersStyle;
 			p3_sub3_table.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
 			p3_sub3_table.Columns.AddRange(new DataGridViewColumn[] { dataGridViewTextBoxColumn1, dataGridViewCheckBoxColumn1 });
+			p3_sub3_table.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells;
 			p3_sub3_table.Cursor = Cursors.Default;
 			sub3DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
 			sub3DefaultCellStyle.BackColor = SystemColors.Window;
