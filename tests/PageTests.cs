@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Mitavo;
 using Xunit;
@@ -6,19 +7,18 @@ using Xunit;
 [Collection("program")]
 public class PageTests
 {
-    public static readonly string[] ExistingPages = { "Page1", "Page2", "Page3", "Page4", "Page5", "Page6", "Page7", "Page10", "Page12", "Page14", "Page15", "Page16", "Page18" };
-
     [Fact]
     public void EachPageButton_ShowsItsPageWrappedAtItsWidth()
     {
         StartTests.WriteSettings("");
         ProgramRun.WithMainWindow(main =>
         {
-            var buttons = ProgramRun.Find<Panel>(main, "pageBtnPanel").Controls.OfType<Button>().Where(b => ExistingPages.Contains(b.Tag as string));
-            Assert.Equal(ExistingPages.Length, buttons.Count());
+            var buttons = ProgramRun.Find<Panel>(main, "pageBtnPanel").Controls.OfType<Button>().Where(b => b.Tag is string);
+            Assert.Equal(Enumerable.Range(1, 19).Select(n => "Page" + n), buttons.Select(b => (string)b.Tag).Distinct().OrderBy(t => t.Length).ThenBy(t => t));
             foreach (var button in buttons)
             {
-                button.PerformClick();
+                // Through the Click handlers, since the designer hides "+ добавить панель".
+                typeof(Button).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(button, new object[] { System.EventArgs.Empty });
                 Application.DoEvents();
                 var page = ProgramRun.Page(main);
                 Assert.Equal(button.Tag, page.Tag);
@@ -26,6 +26,52 @@ public class PageTests
                 Assert.True(page.Controls.Count > 3);
                 Assert.True(page.DisplayRectangle.Width < 1000, button.Tag + " is laid out in one row");
             }
+        });
+    }
+
+    [Fact]
+    public void UpdatesPage_ChangesReminderAndCheckFrequency()
+    {
+        StartTests.WriteSettings("");
+        ProgramRun.WithMainWindow(main =>
+        {
+            ProgramRun.Click(main, "btn_08");
+            ProgramRun.Find<CheckBox>(main, "p8_remind").Checked = false;
+            ProgramRun.Find<TextBox>(main, "nnn_p8_check_every_value").Text = "7";
+            main.ValidateChildren();
+            Assert.False(Program.GetSettings().UpdateRemind);
+            Assert.Equal(7, Program.GetSettings().UpdateCheckFrequency);
+        });
+    }
+
+    [Fact]
+    public void FavoriteProgramsPage_ChangesTheSortOrder()
+    {
+        StartTests.WriteSettings("");
+        ProgramRun.WithMainWindow(main =>
+        {
+            ProgramRun.Click(main, "btn_div_2");
+            ProgramRun.Find<CheckBox>(main, "p13_sub2_always_alphabet").Checked = true;
+            Assert.True(Program.GetSettings().FavoriteProgramsAlwaysSortAlphabetically);
+        });
+    }
+
+    [Fact]
+    public void LeftPanelPage_HidingItShowsTheRightPanelAndLocksTheIconCount()
+    {
+        StartTests.WriteSettings("<RightPanelShowOnTaskbar>false</RightPanelShowOnTaskbar>");
+        ProgramRun.WithMainWindow(main =>
+        {
+            ProgramRun.Click(main, "btn_pan_left_panel");
+            var count = ProgramRun.Find<NumericUpDown>(main, "nnn_p17_width_itm_value");
+            count.Text = "5";
+            main.ValidateChildren();
+            Assert.Equal(5, Program.GetSettings().LeftPanelIconsCount);
+
+            ProgramRun.Find<CheckBox>(main, "p17_show_in_taskbar").Checked = false;
+            Assert.False(Program.GetSettings().LeftPanelShowOnTaskbar);
+            Assert.True(Program.GetSettings().RightPanelShowOnTaskbar);
+            Assert.False(count.Enabled);
         });
     }
 
