@@ -5,7 +5,7 @@
 # "bash start.sh prepare" only prepares.
 set -euo pipefail
 here=$(cd "$(dirname "$0")" && pwd)
-export MONO_IOMAP=all
+export MONO_IOMAP=all PATH="$here/stubs/windows:$PATH"
 
 # HKCU under Mono: ~/.mono/registry/CurrentUser, a folder a key with its values.xml.
 reg="$HOME/.mono/registry/CurrentUser/software/microsoft/windows/currentversion"

@@ -34,8 +34,8 @@ namespace Mitavo
                 watcher = new FileSystemWatcher
                 {
                     SynchronizingObject = p7_created_copies_table,
-                    Path = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) +
-                           "\\Milavel\\backup",
+                    // Joined by Path.Combine: Mono's watcher takes no backslash paths.
+                    Path = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "Milavel", "backup"),
                     NotifyFilter = NotifyFilters.DirectoryName,
                     Filter = "*.*"
                 };

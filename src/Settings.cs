@@ -529,7 +529,7 @@ namespace Mitavo
                 }
                 if (m_UsedSettings.BackupMaxCount != BackupMaxCount)
                 {
-                    Process.Start("Milavel_backup", "clear");
+                    Process.Start(Conf.GetBinPath() + "Milavel_backup.exe", "clear");
                 }
                 // The update runs here inside the try. If a later step throws, the flag is still
                 // set and the check after the catch runs it again. Without an exception both
@@ -925,9 +925,7 @@ namespace Mitavo
             // ***************************
             try
             {
-                // The trailing space is part of the path string passed as the file name, not a
-                // separator for the arguments.
-                string s = Conf.GetBinPath() + "Milavel_backup.exe ";
+                string s = Conf.GetBinPath() + "Milavel_backup.exe";
 
                 Process pr = new Process();
                 pr.StartInfo = new ProcessStartInfo(s, cmd);

@@ -3,6 +3,7 @@ using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
+using Timer = System.Windows.Forms.Timer;
 using Mitavo;
 
 // Starts the program through Program.Main, as a user does, and runs a check on its main window
@@ -14,20 +15,21 @@ static class ProgramRun
         Exception failure = null;
         var thread = new Thread(() =>
         {
-            EventHandler idle = null;
-            idle = (s, e) =>
+            // Polled by a timer: the window may not be shown yet when the loop first goes idle.
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
             {
                 var main = Application.OpenForms.OfType<Main>().FirstOrDefault();
                 if (main == null || !main.Visible) return;
-                Application.Idle -= idle;
+                timer.Stop();
                 try { check(main); }
                 catch (Exception ex) { failure = ex; }
-                main.Close();
+                if (!main.IsDisposed) main.Close();
             };
-            Application.Idle += idle;
+            timer.Start();
             try { typeof(Program).GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null); }
             catch (Exception ex) { failure = ex; }
-            Application.Idle -= idle;
+            timer.Dispose();
         });
         thread.SetApartmentState(ApartmentState.STA);
         thread.Start();
