@@ -26,6 +26,8 @@ mkdir -p "$HOME/Milavel/lang" "$HOME/Milavel/favorites/left" "$HOME/Milavel/favo
 for f in "$here"/lang/*.xml; do
   [ -e "$HOME/Milavel/lang/$(basename "$f")" ] || cp "$f" "$HOME/Milavel/lang/"
 done
+# AppData\Milavel\backup, where an installed Milavel keeps its backups; Page7 watches it.
+mkdir -p "$HOME/.config/Milavel/backup"
 [ "${1:-}" = prepare ] && exit 0
 
 cd "$here/build"

@@ -88,6 +88,7 @@ namespace Mitavo
                 // always read the same.
                 p5_no_m_wheel_table.Rows[index].Cells[1].Value = p5_no_m_wheel_table.Columns[1].HeaderText;
             }
+            RecalculateTableHeight();
         }
 
         /// <summary>
@@ -97,7 +98,7 @@ namespace Mitavo
         private void RecalculateTableHeight()
         {
             Int32 height = p5_no_m_wheel_table.ColumnHeadersVisible ? p5_no_m_wheel_table.ColumnHeadersHeight : 0;
-            height += p5_no_m_wheel_table.Rows.GetRowsHeight(DataGridViewElementStates.None);
+            height += p5_no_m_wheel_table.Rows.GetRowsHeight(DataGridViewElementStates.Visible);
             p5_no_m_wheel_table.Height = height;
         }
 

@@ -105,6 +105,7 @@ namespace Mitavo
             catch (Exception)
             {
             }
+            RecalculateTableHeight();
         }
 
         //our delegate is being implemented
@@ -170,7 +171,7 @@ namespace Mitavo
                 ? p7_created_copies_table.ColumnHeadersHeight
                 : 0;
             i += p7_created_copies_table.Rows.GetRowsHeight(
-                DataGridViewElementStates.None);
+                DataGridViewElementStates.Visible);
             p7_created_copies_table.Height = i;
         }
 

@@ -16,7 +16,7 @@ public class BackupTests
         Assert.True(done());
     }
 
-    static void ClickCell(DataGridView table, int column, int row)
+    internal static void ClickCell(DataGridView table, int column, int row)
     {
         typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(table, new object[] { new DataGridViewCellEventArgs(column, row) });
     }
@@ -45,6 +45,7 @@ public class BackupTests
 
             for (int i = 0; i < 3; i++) ProgramRun.Click(main, "p7_button_create_copy");
             WaitFor(() => table.Rows.Count == 3);
+            Assert.Equal(table.ColumnHeadersHeight + 3 * table.Rows[0].Height, table.Height);
             ProgramRun.Find<TextBox>(main, "nnn_p7_dont_store_value").Text = "2";
             main.ValidateChildren();
             ProgramRun.Click(main, "btn_apply");

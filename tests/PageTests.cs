@@ -45,6 +45,24 @@ public class PageTests
     }
 
     [Fact]
+    public void HotkeysPage_ListsTheIgnoredProgramsAndDeletesOne()
+    {
+        StartTests.WriteSettings("<HotkeyMouseIgnorePrograms><string>C:\\Games\\one\\one.exe</string><string>C:\\two.exe</string></HotkeyMouseIgnorePrograms>");
+        ProgramRun.WithMainWindow(main =>
+        {
+            ProgramRun.Click(main, "btn_05");
+            var table = ProgramRun.Find<DataGridView>(main, "p5_no_m_wheel_table");
+            Assert.Equal(2, table.Rows.Count);
+            Assert.Equal(table.ColumnHeadersHeight + table.Rows[0].Height + table.Rows[1].Height, table.Height);
+
+            BackupTests.ClickCell(table, 1, 0);
+            Assert.Equal(new[] { "C:\\two.exe" }, Program.GetSettings().HotkeyMouseIgnorePrograms);
+            Assert.Equal("C:\\two.exe", table.Rows.Cast<DataGridViewRow>().Single().Cells[0].Value);
+            Assert.Equal(table.ColumnHeadersHeight + table.Rows[0].Height, table.Height);
+        });
+    }
+
+    [Fact]
     public void FavoriteProgramsPage_ChangesTheSortOrder()
     {
         StartTests.WriteSettings("");
