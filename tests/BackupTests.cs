@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -14,11 +13,6 @@ public class BackupTests
     {
         for (int i = 0; i < 100 && !done(); i++) { Application.DoEvents(); Thread.Sleep(50); }
         Assert.True(done());
-    }
-
-    internal static void ClickCell(DataGridView table, int column, int row)
-    {
-        typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(table, new object[] { new DataGridViewCellEventArgs(column, row) });
     }
 
     [Fact]
@@ -37,10 +31,10 @@ public class BackupTests
             Assert.Equal("1", table.Rows[0].Cells[0].Value);
 
             StartTests.WriteSettings("<HotkeyMenuWidth>444</HotkeyMenuWidth>");
-            ClickCell(table, 3, 0);
+            ProgramRun.ClickCell(table, 3, 0);
             Assert.Contains("333", File.ReadAllText(StartTests.SettingsFile));
 
-            ClickCell(table, 4, 0);
+            ProgramRun.ClickCell(table, 4, 0);
             WaitFor(() => table.Rows.Count == 0);
 
             for (int i = 0; i < 3; i++) ProgramRun.Click(main, "p7_button_create_copy");

@@ -55,7 +55,7 @@ public class PageTests
             Assert.Equal(2, table.Rows.Count);
             Assert.Equal(table.ColumnHeadersHeight + table.Rows[0].Height + table.Rows[1].Height, table.Height);
 
-            BackupTests.ClickCell(table, 1, 0);
+            ProgramRun.ClickCell(table, 1, 0);
             Assert.Equal(new[] { "C:\\two.exe" }, Program.GetSettings().HotkeyMouseIgnorePrograms);
             Assert.Equal("C:\\two.exe", table.Rows.Cast<DataGridViewRow>().Single().Cells[0].Value);
             Assert.Equal(table.ColumnHeadersHeight + table.Rows[0].Height, table.Height);

@@ -48,6 +48,11 @@ static class ProgramRun
         Application.DoEvents();
     }
 
+    public static void ClickCell(DataGridView table, int column, int row)
+    {
+        typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(table, new object[] { new DataGridViewCellEventArgs(column, row) });
+    }
+
     public static FlowLayoutPanel Page(Main main)
     {
         return Find<FlowLayoutPanel>(main, "pagePanel");
