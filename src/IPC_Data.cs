@@ -57,8 +57,9 @@ namespace Mitavo {
 			ipcData = MapViewOfFile(hMapFile, FILE_MAP_ALL_ACCESS, 0, 0, ipcSize);
 			if(ipcData == IntPtr.Zero) {
 				// The handle is released here because the caller receives no object when
-				// construction fails.
+				// construction fails; the finalizer must not release it again.
 				CloseHandle(hMapFile);
+				GC.SuppressFinalize(this);
 				throw new Exception("unable to initialize IPC manager");
 			}
 		}

@@ -78,8 +78,8 @@ namespace Mitavo
 
         // Function for loading file
         private XDocument LoadXML(string languageFile) {
-            // Any read or parse failure yields null, never an exception, and every caller treats
-            // null as "language not available".
+            // Any read or parse failure, or a root other than "Translation", yields null, never an
+            // exception, and every caller treats null as "language not available".
             try {
                 string data = File.ReadAllText(languageFile, new UTF8Encoding());
 
@@ -104,7 +104,7 @@ namespace Mitavo
 
                 XDocument doc = XDocument.Load(new StringReader(data));
 
-                return doc;
+                if (doc.Root.Name == "Translation") return doc;
             }
             catch (Exception) { }
 
@@ -201,9 +201,11 @@ namespace Mitavo
             langCurrent = LoadXML(languageFile);
 
             if (langCurrent != null) {
-                // This resolves through Element(), so a current file lacking "Translation" can
-                // fall back to the Translation element of a default file for the code.
-                Program.GetSettings().Langcode = Element("Translation").Attribute("lang-code").Value.ToString();
+                // As in the constructor, a file without a lang-code keeps the previous Langcode.
+                try {
+                    Program.GetSettings().Langcode = Element("Translation").Attribute("lang-code").Value.ToString();
+                }
+                catch (Exception) { }
 
                 textCurrent = langCurrent.Element("Translation").Element("Start_Menu");
                 dialogsCurrent = langCurrent.Element("Translation").Element("Settings");

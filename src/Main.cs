@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using System.Diagnostics;
 
@@ -193,17 +194,17 @@ namespace Mitavo
                 m_LocalizationFile = Conf.GetLangDir() + @"\" + Program.GetSettings().Language + ".xml";
                 m_UsedLanguage = Program.GetSettings().Language;
 
-                // This relies on a page already being shown. Form1_Load always loads Page1, so one
-                // exists.
-                FlowLayoutPanel page_panel = (FlowLayoutPanel)this.Controls.Find("pagePanel", true)[0];
+                // A page of another shape leaves no panel shown; only the window is relocalized then.
+                FlowLayoutPanel page_panel = (FlowLayoutPanel)this.Controls.Find("pagePanel", true).FirstOrDefault();
 
                 Localization.Instance().LoadLanguageFile(this, this.Name,
                     ((m_UsedLanguage != null) && (m_UsedLanguage.Length > 0)) ? m_LocalizationFile : null);
 
                 // The Tag set in LoadPage carries the page name, so the current page is
                 // relocalized under its own section.
-                Localization.Instance().LoadLanguageFile(page_panel, (string)page_panel.Tag,
-                  ((m_UsedLanguage != null) && (m_UsedLanguage.Length > 0)) ? m_LocalizationFile : null);
+                if (page_panel != null)
+                    Localization.Instance().LoadLanguageFile(page_panel, (string)page_panel.Tag,
+                      ((m_UsedLanguage != null) && (m_UsedLanguage.Length > 0)) ? m_LocalizationFile : null);
 
                 Settings.CopyRegSortOrder(folderList, Localization.Instance().Text("Menu.FavoriteFolders", "Избранные папки"));
                 Settings.CopyRegSortOrder(program, Localization.Instance().Text("Menu.FavoritePrograms", "Избранные программы"));

@@ -107,6 +107,7 @@ namespace Mitavo
             }
             catch (UnauthorizedAccessException) { }
             catch (PathTooLongException) { }
+            catch (DirectoryNotFoundException) { }
 
             p1_autostart.Checked = Program.GetSettings().LoadOnSystemStartup;
             p1_deny_all_history.Checked = Program.GetSettings().DisableAnyHistory;

@@ -1011,8 +1011,7 @@ namespace Mitavo
         }
         /// <summary>
         /// Alphabetical mode stores a fixed marker in "Order". Turning it off removes the value so
-        /// that the shell falls back to its own order. Deleting an absent value throws to the
-        /// caller, which in ApplySettings ends the remaining checks.
+        /// that the shell falls back to its own order. An absent value is left absent.
         /// </summary>
         internal void SetRegSortOrder(string regSubkey, bool Alpahbet)
         {
@@ -1026,7 +1025,7 @@ namespace Mitavo
             }
             else
             {
-                regOrder.DeleteValue("Order");
+                regOrder.DeleteValue("Order", false);
             }
         }
     }

@@ -59,12 +59,16 @@ public class ApplyTests
     [Fact]
     public void Apply_RestartsTheShellForTheStartMenuAndRunsTheTasksAgainWhenTheyComeBack()
     {
-        StartTests.WriteSettings("<BackupByDays>false</BackupByDays>");
+        // Sorting goes off for a menu that has no order value: the changes after it still apply.
+        StartTests.WriteSettings("<BackupByDays>false</BackupByDays><StartupMenuAlwaysSortAlphabetically>true</StartupMenuAlwaysSortAlphabetically>");
+        Registry.CurrentUser.CreateSubKey(Order + "Все программы").DeleteValue("Order", false);
+        File.Delete(Path.Combine(AppData, "backup", "tasks.txt"));
         int shell = Shell.Fresh();
         ProgramRun.WithMainWindow(main =>
         {
             ProgramRun.Click(main, "btn_03");
             Check(main, "p3_use_start_menu", false);
+            Check(main, "p3_sub1_sort_alphabet", false);
             ProgramRun.Click(main, "btn_07");
             Check(main, "p7_every", true);
             ProgramRun.Click(main, "btn_apply");
@@ -106,6 +110,30 @@ public class ApplyTests
         });
         Assert.Equal(new byte[] { 1, 2, 3 }, Registry.CurrentUser.OpenSubKey(Order + "System").GetValue("Order"));
         Assert.Contains("<Language>English</Language>", File.ReadAllText(StartTests.SettingsFile));
+
+        // A file without a lang-code keeps the code in use; one of another root is no language file.
+        string lang = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "Milavel", "lang");
+        File.WriteAllText(Path.Combine(lang, "Plain.xml"), "<Translation><Settings><Main text=\"Plain\" /></Settings></Translation>");
+        File.WriteAllText(Path.Combine(lang, "Other.xml"), "<Other><Settings /></Other>");
+        try
+        {
+            ProgramRun.WithMainWindow(main =>
+            {
+                ProgramRun.Click(main, "btn_01");
+                ProgramRun.Find<ComboBox>(main, "nnn_p1_language_value").SelectedItem = "Plain";
+                ProgramRun.Click(main, "btn_apply");
+                Assert.Equal("Milavel  : :  Plain", main.Text);
+                Assert.Equal("en", Program.GetSettings().Langcode);
+
+                Program.GetSettings().Language = "Other";
+                Activator.CreateInstance(typeof(Localization), true);
+            });
+        }
+        finally
+        {
+            File.Delete(Path.Combine(lang, "Plain.xml"));
+            File.Delete(Path.Combine(lang, "Other.xml"));
+        }
     }
 
     [Fact]

@@ -1,3 +1,5 @@
+using System;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -25,6 +27,28 @@ public class PageTests
                 Assert.Single(main.Controls.Find("pagePanel", true));
                 Assert.True(page.Controls.Count > 3);
                 Assert.True(page.DisplayRectangle.Width < 1000, button.Tag + " is laid out in one row");
+            }
+        });
+    }
+
+    [Fact]
+    public void GeneralPage_OpensWithoutTheLanguageFolder()
+    {
+        // No language is set, so no page looks for a file and no warning box opens.
+        StartTests.WriteSettings("<Language></Language>");
+        string lang = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "Milavel", "lang");
+        ProgramRun.WithMainWindow(main =>
+        {
+            Directory.Move(lang, lang + ".away");
+            try
+            {
+                ProgramRun.Click(main, "btn_01");
+                Assert.Equal("Page1", ProgramRun.Page(main).Tag);
+                Assert.Empty(ProgramRun.Find<ComboBox>(main, "nnn_p1_language_value").Items);
+            }
+            finally
+            {
+                Directory.Move(lang + ".away", lang);
             }
         });
     }

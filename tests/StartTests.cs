@@ -32,6 +32,15 @@ public class StartTests
     }
 
     [Fact]
+    public void Attach_ClosesTheBlockOnceWhenItCannotBeMapped()
+    {
+        Assert.Throws<System.Exception>(() => new IPC_Data(0));
+        System.GC.Collect();
+        System.GC.WaitForPendingFinalizers();
+        Assert.NotEqual(System.IntPtr.Zero, new IPC_Data(8).GetData());
+    }
+
+    [Fact]
     public void Start_WithoutSettingsFile_TakesDefaults()
     {
         File.Delete(SettingsFile);
