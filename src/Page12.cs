@@ -918,7 +918,7 @@ namespace Mitavo
 			// becomes 3.
 			if (rowIndexOfItemUnderMouseToDrop+1 >= p12_sub4_table.Rows.Count) rowIndexOfItemUnderMouseToDrop--;
 			
-			if (e.Effect == DragDropEffects.Move && rowIndexOfItemUnderMouseToDrop >= -1 && rowIndexOfItemUnderMouseToDrop+1 < p12_sub4_table.Rows.Count) {
+			if (e.Effect == DragDropEffects.Move && rowIndexOfItemUnderMouseToDrop >= 0 && rowIndexOfItemUnderMouseToDrop+1 < p12_sub4_table.Rows.Count) {
 				DataGridViewRow rowToMove = e.Data.GetData(typeof(DataGridViewRow)) as DataGridViewRow;
 				// The source row is removed first and then inserted at the target index.
 				p12_sub4_table.Rows.RemoveAt(rowIndexFromMouseDown);

@@ -526,7 +526,7 @@ namespace Mitavo
         {
             // Starts a separate process and returns without waiting for it. Settings on this page
             // are not affected.
-            System.Diagnostics.Process.Start("rundll32", "shell32.dll,Options_RunDLL 5");
+            System.Diagnostics.Process.Start("rundll32", "shell32.dll,Options_RunDLL 5")?.Dispose();
         }
 
         private void pictureBox8_Click(object sender, EventArgs e)

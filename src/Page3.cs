@@ -75,8 +75,8 @@ namespace Mitavo {
 			try {
 				// The subkey name comes from the localized "Menu.Programs" text, so the path
 				// changes with the UI language. It is opened writable so DeleteValue can run.
-				RegistryKey k = Registry.CurrentUser.OpenSubKey(@"Software\Milavel\ClassicStartMenu\Order\" + Localization.Instance().Text("Menu.Programs", "Все программы"), true);
-				k.DeleteValue("Order");
+				using (RegistryKey k = Registry.CurrentUser.OpenSubKey(@"Software\Milavel\ClassicStartMenu\Order\" + Localization.Instance().Text("Menu.Programs", "Все программы"), true))
+					k.DeleteValue("Order");
 			} catch (Exception) {}
 		}
 

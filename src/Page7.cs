@@ -34,8 +34,9 @@ namespace Mitavo
                 watcher = new FileSystemWatcher
                 {
                     SynchronizingObject = p7_created_copies_table,
-                    // Joined by Path.Combine: Mono's watcher takes no backslash paths.
-                    Path = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "Milavel", "backup"),
+                    // Joined by Path.Combine: Mono's watcher takes no backslash paths. The folder is
+                    // created first: the watcher needs it before the backup tool makes a copy.
+                    Path = Directory.CreateDirectory(System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "Milavel", "backup")).FullName,
                     NotifyFilter = NotifyFilters.DirectoryName,
                     Filter = "*.*"
                 };

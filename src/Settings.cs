@@ -1000,6 +1000,8 @@ namespace Mitavo
             if (oOrder != null) regNewOrder.SetValue("Order", oOrder, RegistryValueKind.Binary);
 
             string[] as_SubkeysList = regOldOrder.GetSubKeyNames();
+            regOldOrder.Close();
+            regNewOrder.Close();
             foreach (string s in as_SubkeysList)
             {
                 CopyRegSortOrderData(regOldKey + @"\" + s, regNewKey + @"\" + s);
