@@ -200,8 +200,8 @@ namespace Mitavo
 		private void nnn_p17_width_itm_value_Validating(object sender, CancelEventArgs e)
 		{
 			e.Cancel = false;
-			int not_used = 0;
-			if (!int.TryParse(nnn_p17_width_itm_value.Text, out not_used) || not_used < 0)
+			int iconsCount = 0;
+			if (!int.TryParse(nnn_p17_width_itm_value.Text, out iconsCount) || iconsCount < 0)
 			{
 				e.Cancel = Program.GetErrorMessageResult();
 				if (!e.Cancel)

@@ -1216,11 +1216,11 @@ namespace Mitavo
 		
 		private void nnn_p18_width_itm_value_Validating(object sender, System.ComponentModel.CancelEventArgs e) {
 			e.Cancel = false;
-			int not_used = 0;
+			int iconsCount = 0;
 			// Rejects text that is not an int or is negative; zero passes.
 			// Program.GetErrorMessageResult sets Cancel: true keeps focus in the box, and false
 			// restores the stored count.
-			if (!int.TryParse(nnn_p18_width_itm_value.Text, out not_used) || not_used < 0) {
+			if (!int.TryParse(nnn_p18_width_itm_value.Text, out iconsCount) || iconsCount < 0) {
 				e.Cancel = Program.GetErrorMessageResult();
 				if (!e.Cancel)
 					nnn_p18_width_itm_value.Text = Program.GetSettings().RightPanelIconsCount.ToString();
