@@ -56,8 +56,6 @@ namespace Mitavo
                 // Create full class name
                 string className = "Mitavo." + (string)((Control)sender).Tag;
 
-                // Get type information
-                Type objType = Type.GetType(className);
                 // Create class instance
                 System.Runtime.Remoting.ObjectHandle obj = Activator.CreateInstance(null, className);
                 if (obj != null)
@@ -78,7 +76,7 @@ namespace Mitavo
 
         private void LoadPage(Form page)
         {
-            Control vessel = (Control)page;
+            Control vessel = page;
 
             // Only one page panel stays on the form. If the new page has a different shape, the
             // area is left empty.

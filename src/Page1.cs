@@ -250,8 +250,6 @@ namespace Mitavo
                 return false;
 
             // Здесь догадываемся что это ярлык
-            string pathname = Path.GetDirectoryName(path);
-            string fname = Path.GetFileName(path);
 
             WshShell shell = new WshShellClass();
             // On an existing file, CreateShortcut reads the shortcut instead of making a new one.

@@ -194,7 +194,6 @@ namespace Mitavo
 
                 if (e.ColumnIndex == 4)
                 {
-                    var b = new DirectoryInfo(BackupsList[e.RowIndex].Name);
                     Program.GetSettings().StartBackup("clear " + GetLastDir(BackupsList[e.RowIndex].Name),
                         false);
                 }

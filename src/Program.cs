@@ -5,7 +5,6 @@ using System.IO;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
-using System.Xml.Linq;
 using System.Runtime.InteropServices;
 
 namespace Mitavo
@@ -142,14 +141,6 @@ namespace Mitavo
                         Application.EnableVisualStyles();
                         Application.SetCompatibleTextRenderingDefault(false);
 
-                        XElement root = new XElement("Default");
-                        XElement xelem = new XElement("Translation", root);
-
-                        XElement root_Dialogs = new XElement("Settings");
-                        XElement root_Start_Menu = new XElement("Start_Menu");
-                        root.Add(root_Dialogs);
-                        root.Add(root_Start_Menu);
-
                         Application.Run(new Main());
                     }
                 }
@@ -166,7 +157,6 @@ namespace Mitavo
             // ms, about 20 s, before giving up with IntPtr.Zero.
             for (int i = 0; i < 100; i++)
             {
-                var found = false;
                 Uri uri = new Uri(url);
                 // Shell windows report their location as an absolute URI, so the path is
                 // normalized the same way before comparing.
@@ -178,12 +168,9 @@ namespace Mitavo
                     {
                         var hwnd = new IntPtr(window.HWND);
                         MoveWindow(hwnd, rect.Left, rect.Top, rect.Width, rect.Height, false);
-                        found = true;
                         return hwnd;
                     }
                 }
-                if (found)
-                    break;
                 Thread.Sleep(200);
             }
 

@@ -382,7 +382,6 @@ namespace Mitavo
 
         static void serializer_UnknownAttribute(object sender, XmlAttributeEventArgs e)
         {
-            System.Xml.XmlAttribute attr = e.Attr;
         }
 
 
@@ -456,7 +455,7 @@ namespace Mitavo
                     // command is sent to the tray window directly, and SendMessage blocks until it
                     // is handled.
                     IntPtr tbH1 = FindWindow("Shell_TrayWnd", null);
-                    SendMessage(tbH1, (uint)WM_COMMAND, 424, 0);
+                    SendMessage(tbH1, WM_COMMAND, 424, 0);
 
                     bNeedToRestart = true;
                 }
@@ -668,7 +667,7 @@ namespace Mitavo
                 nint map = MapViewOfFile(
                     hMap,
                     FILE_MAP_WRITE | FILE_MAP_READ,
-                    0, 0, 8);
+                    0, 0, ipcBaseSize);
 
                 if (map != System.IntPtr.Zero)
                 {
