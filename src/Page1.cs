@@ -250,7 +250,6 @@ namespace Mitavo
                 return false;
 
             // Здесь догадываемся что это ярлык
-
             WshShell shell = new WshShellClass();
             // On an existing file, CreateShortcut reads the shortcut instead of making a new one.
             IWshShortcut shortcut = (IWshShortcut)shell.CreateShortcut(path);
